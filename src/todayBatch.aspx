@@ -1,0 +1,2 @@
+<%@ Page Language="C#" %>
+<html><body>Today's batches</body></html>
