@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPage.master" CodeFile="_Default.aspx.cs" Inherits="_Default" %>
+<%@ Page Language="C#" MasterPageFile="~/MasterPage.master" CodeFile="Default.aspx.cs" Inherits="_Default" %>
 <asp:Content ContentPlaceHolderID="Main" runat="server">
 <asp:TextBox ID="txtUserName" runat="server"/>
 <asp:TextBox ID="txtPassword" TextMode="Password" runat="server"/>
