@@ -22,8 +22,7 @@ public partial class _Default : System.Web.UI.Page
        // The name is lowercased before lookup, but the password is passed exactly as typed.
        center.center_name = txtUserName.Text.ToLower();
        center.password = txtPassword.Text;
-       // A return of 0 is the only failure signal; any other value becomes the signed-in centre
-       // id.
+       // A return of 0 is the only failure signal; any other value becomes the signed-in centre id.
        int centerID=center.login();
        if(centerID==0)
        {
